@@ -53,7 +53,6 @@ public class EnumTests
 	{
 		Assert.Equal("LastKnownGood=2,MostRecentlyModified=3", Values<GPGSnapshotConflictPolicy>());
 		Assert.False(Enum.IsDefined(typeof(GPGSnapshotConflictPolicy), default(GPGSnapshotConflictPolicy)));
-		Assert.False(Enum.IsDefined(typeof(GPGSnapshotConflictPolicy), 0));
 	}
 
 
